@@ -81,20 +81,22 @@ namespace VelnoNo
                 //rhumb line course and distance
                 double dlat = Math.Log( Math.Abs( ( Math.Tan( Math.PI / 4 + latB / 2 ) / Math.Tan( Math.PI / 4 + latA / 2 ) ) ) );	
                 
+                double dlong = longB - longA;			
+                // Wraps dlong into -π..π so the course takes the short way across 180 degrees.
+                // Example: from 170E to 170W gives 20 degrees east, not 340 degrees west.
+                if ( dlong > Math.PI )         //change between the positive and negative parts of the coordinate system
+                    dlong -= 2.0 * Math.PI;
+                if ( dlong < -Math.PI )
+                    dlong = 2 * Math.PI + dlong;
+
                 //	'course
                 if ( latA != latB )
                 {
-                    double dlong = longB - longA;			
-                    // Wraps dlong into -π..π so the course takes the short way across 180 degrees.
-                    // Example: from 170E to 170W gives 20 degrees east, not 340 degrees west.
-                    if ( dlong > Math.PI )         //change between the positive and negative parts of the coordinate system
-                        dlong -= 2.0 * Math.PI;
-                    if ( dlong < -Math.PI )
-                        dlong = 2 * Math.PI + dlong;
                     // Atan only yields -π/2..π/2. The two corrections below place the course in
                     // 0..2π, and a westward dlong ends up in the 3π/2..2π quadrant.
                     course = Math.Atan( dlong / dlat );   //'tangens of the course
-                    if ( course < 0 )       //in which quadrant of the unit circle course is being plotted
+                    // Due south Atan gives -0, which the second test sends to 180.
+                    if ( course < 0 | ( dlong == 0 & dlat < 0 ) )       //in which quadrant of the unit circle course is being plotted
                         course += Math.PI;
                     if ( dlong < 0 )
                         course += Math.PI;
@@ -106,10 +108,10 @@ namespace VelnoNo
                 else
                 {
                     //'pB an pA at the same latitude
-                    dist = Math.Abs( longB - longA ) * Math.Cos( latB );
+                    dist = Math.Abs( dlong ) * Math.Cos( latB );
                     // Identical positions fall into this branch and give a distance of 0 with a
                     // course of 270.
-                    if ( longB > longA )
+                    if ( dlong > 0 )
                         course = Math.PI/2.0;		//'due East
                     else
                         course = 3.0/2.0 * Math.PI;		//'due West
@@ -586,7 +588,7 @@ namespace VelnoNo
 
 		public double GetWindRelativeSpeed()
 		{
-			double wind = pos.WindSpd;
+			double wind = pos.WindSpd * 1852.0/3600.0;
 			double relSpeed = pos.LogSpeed * 1852.0/3600.0; 
 			double dir = Math.Abs( pos.SteeredCourse - pos.WindDir );
 			double vel = Math.Abs(  wind + relSpeed * Math.Cos( dir / dr ) );
@@ -596,9 +598,9 @@ namespace VelnoNo
 
 		public double GetWaveSpeed( double waveperiod )
 		{
-			double L = 1.56 * pos.SecSwellPeriod;
+			double L = 1.56 * waveperiod;
             L = L * 3600.0/ 1852.0;
-			return 0;
+			return L;
 		}
 
         /// <summary>
