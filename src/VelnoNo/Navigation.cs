@@ -95,7 +95,7 @@ namespace VelnoNo
                     // Atan only yields -π/2..π/2. The two corrections below place the course in
                     // 0..2π, and a westward dlong ends up in the 3π/2..2π quadrant.
                     course = Math.Atan( dlong / dlat );   //'tangens of the course
-                    // Due south Atan gives -0, which the second test sends to 180.
+                    // Due south Atan gives -0, and the dlong == 0 test turns that into 180.
                     if ( course < 0 | ( dlong == 0 & dlat < 0 ) )       //in which quadrant of the unit circle course is being plotted
                         course += Math.PI;
                     if ( dlong < 0 )
