@@ -425,7 +425,8 @@ namespace VelnoNo
                 if ( vals.Length > 1 && vals[ 1 ].Length > 0 )
                 {
                     m = vals[ 1 ].Trim( delimiterChars );
-                    min = System.Convert.ToDouble( m );
+                    if ( m.Length > 0 )
+                        min = System.Convert.ToDouble( m );
                 }
                 // The sign comes only from a trailing S or W. A leading minus acts as a separator.
                 double r = deg + min/60;

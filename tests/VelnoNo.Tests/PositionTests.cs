@@ -115,6 +115,7 @@ namespace VelnoNo.Tests
 			Assert.Equal( -12.5, nav.GetDegrees( "12:30.00 W" ), 9 );
 			Assert.Equal( -3.0875, nav.GetDegrees( "3 05.25 s" ), 9 );
 			Assert.Equal( 0.0, nav.GetDegrees( "N" ) );
+			Assert.Equal( -7.0, nav.GetDegrees( "7 W" ) );
 
 			Assert.Equal( Math.PI, nav.DegreesToRadians( 180 ), 12 );
 			Assert.Equal( 90.0, nav.RadiansToDegrees( Math.PI / 2 ), 12 );
