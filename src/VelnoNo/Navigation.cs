@@ -565,10 +565,10 @@ namespace VelnoNo
         /// </summary>
 		public double GetSwellRelativeWaveSpeed()
 		{
-			double acyvel = 1.56 * pos.SwellPeriod ;
+			double swellvel = 1.56 * pos.SwellPeriod ;
 			double relSpeed = pos.LogSpeed * 1852.0/3600.0; 
 			double dir = Math.Abs( pos.SteeredCourse - pos.SwellDir );
-			double vel = Math.Abs(  acyvel + relSpeed * Math.Cos( dir / dr ) );
+			double vel = Math.Abs(  swellvel + relSpeed * Math.Cos( dir / dr ) );
 			// The result is converted back to knots. IsBroaching compares it with 4.
 			vel = vel * 3600.0 / 1852.0;
 			return vel;
@@ -579,10 +579,10 @@ namespace VelnoNo
         /// </summary>
 		public double GetSecundarySwellRelativeWaveSpeed()
 		{
-			double acyvel = 1.56 * pos.SecSwellPeriod ;
+			double swellvel = 1.56 * pos.SecSwellPeriod ;
 			double relSpeed = pos.LogSpeed * 1852.0/3600.0; 
 			double dir = Math.Abs( pos.SteeredCourse - pos.SecSwellDir );
-			double vel = Math.Abs(  acyvel + relSpeed * Math.Cos( dir / dr ) );
+			double vel = Math.Abs(  swellvel + relSpeed * Math.Cos( dir / dr ) );
 			vel = vel * 3600.0 / 1852.0;
 			return vel;
 		}
@@ -610,12 +610,12 @@ namespace VelnoNo
         /// </summary>
         public double GetSwellFieldRelativeSpeed()
         {
-            double acyvel = 1.56 * pos.SwellPeriod;
+            double swellvel = 1.56 * pos.SwellPeriod;
             // Deep-water group speed is half the phase speed.
-            acyvel /= 2; //half of the wave speed for wave field
+            swellvel /= 2; //half of the wave speed for wave field
             double relSpeed = pos.LogSpeed * 1852.0 / 3600.0;
             double dir = Math.Abs( pos.SteeredCourse - pos.SwellDir );
-            double vel = Math.Abs( acyvel + relSpeed * Math.Cos( dir / dr ) );
+            double vel = Math.Abs( swellvel + relSpeed * Math.Cos( dir / dr ) );
             vel = vel * 3600.0 / 1852.0;
             return vel;
         }
@@ -626,11 +626,11 @@ namespace VelnoNo
         /// </summary>
         public double GetSecundarySwellFieldRelativeSpeed()
         {
-            double acyvel = 1.56 * pos.SecSwellPeriod;
-            acyvel /= 2; //half of the wave speed for wave field
+            double swellvel = 1.56 * pos.SecSwellPeriod;
+            swellvel /= 2; //half of the wave speed for wave field
             double relSpeed = pos.LogSpeed * 1852.0 / 3600.0;
             double dir = Math.Abs( pos.SteeredCourse - pos.SecSwellDir );
-            double vel = Math.Abs( acyvel + relSpeed * Math.Cos( dir / dr ) );
+            double vel = Math.Abs( swellvel + relSpeed * Math.Cos( dir / dr ) );
             vel = vel * 3600.0 / 1852.0;
             return vel;
         }
