@@ -875,8 +875,8 @@ namespace VelnoNo
 					maxindex = rwr.index;
 			}
 			// This clamps to the highest index seen. An empty route returns 0.
-			if ( wpindex > (int) maxindex )
-					wpindex = (int) maxindex;
+			if ( wpindex > maxindex )
+					wpindex = maxindex;
 			return wpindex;
 		}
 
@@ -906,8 +906,6 @@ namespace VelnoNo
 			double deltalat = lat - centerlat;
 			double x = 0, y = 0;  //nmi
 
-
-			double rad_2_deg = 360.0 / ( 2.0 * Math.PI );
 
 			switch ( projection )
 			{
@@ -949,7 +947,7 @@ namespace VelnoNo
 					dist = Math.Acos( dist );
 					// Here course holds the angular distance in degrees, and kl holds the initial
 					// bearing, used as radius and angle.
-					double course = dist * rad_2_deg;
+					double course = dist * dr;
 					double kl = Math.Cos( DegreesToRadians( centerlat ) ) * Math.Tan( DegreesToRadians( lat ) ) - Math.Sin( DegreesToRadians( centerlat ) ) * Math.Cos( DegreesToRadians( deltalon ) );
 					kl = Math.Atan2( Math.Sin( DegreesToRadians( deltalon ) ), kl );
 					if ( kl < 0 )
