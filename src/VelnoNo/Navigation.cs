@@ -945,16 +945,16 @@ namespace VelnoNo
 					// 'great circle course and distance
 					double dist = Math.Sin( DegreesToRadians( centerlat ) ) * Math.Sin( DegreesToRadians( lat ) ) + Math.Cos( DegreesToRadians( centerlat ) ) * Math.Cos( DegreesToRadians( lat ) ) *  Math.Cos( DegreesToRadians( deltalon ) );
 					dist = Math.Acos( dist );
-					// Here course holds the angular distance in degrees, and kl holds the initial
-					// bearing, used as radius and angle.
-					double course = dist * dr;
+					// arc is the angular distance in degrees and kl the initial bearing, used as
+					// radius and angle.
+					double arc = dist * dr;
 					double kl = Math.Cos( DegreesToRadians( centerlat ) ) * Math.Tan( DegreesToRadians( lat ) ) - Math.Sin( DegreesToRadians( centerlat ) ) * Math.Cos( DegreesToRadians( deltalon ) );
 					kl = Math.Atan2( Math.Sin( DegreesToRadians( deltalon ) ), kl );
 					if ( kl < 0 )
 						kl+= 2.0 * Math.PI;
 
-					x = course * Math.Sin( kl ); 
-                    y = course * Math.Cos( kl ); 
+					x = arc * Math.Sin( kl ); 
+                    y = arc * Math.Cos( kl ); 
 					break;
 				}
 			}
