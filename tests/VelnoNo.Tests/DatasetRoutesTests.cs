@@ -8,7 +8,7 @@ using Xunit;
 namespace VelnoNo.Tests
 {
 	/// <summary>
-	/// J10 next waypoint, J12 storm position, J13 the route and voyage data set
+	/// next waypoint, storm position, the route and voyage data set
 	/// </summary>
 	public class DatasetRoutesTests
 	{

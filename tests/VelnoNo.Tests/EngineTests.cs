@@ -5,7 +5,7 @@ using Xunit;
 namespace VelnoNo.Tests
 {
 	/// <summary>
-	/// J7 engine figures, J8 turning, J9 tide and tidal current, through n2r700
+	/// engine figures, turning, tide and tidal current, through n2r700
 	/// </summary>
 	public class EngineTests
 	{

@@ -7,7 +7,7 @@ using Xunit;
 namespace VelnoNo.Tests
 {
 	/// <summary>
-	/// J1 course and distance, J2 dead reckoning, J3 degree strings, J11 chart positions
+	/// course and distance, dead reckoning, degree strings, chart positions
 	/// </summary>
 	public class PositionTests
 	{

@@ -5,7 +5,7 @@ using Xunit;
 namespace VelnoNo.Tests
 {
 	/// <summary>
-	/// J4 seaway figures, J5 rolling and seakeeping warnings, J6 squat and air draft
+	/// seaway figures, rolling and seakeeping warnings, squat and air draft
 	/// </summary>
 	public class SeawayTests
 	{
